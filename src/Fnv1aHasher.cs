@@ -1,0 +1,20 @@
+namespace App.Core;
+
+// string.GetHashCode()を使うと、32ビット版の.NET Frameworkと、64ビット版の.NET (Core) では、違うハッシュ値が出力されるらしいので、FNV-1aを使う。
+// https://learn.microsoft.com/ja-jp/dotnet/api/system.string.gethashcode
+internal sealed class Fnv1aHasher
+{
+    internal static uint ComputeHash(string str)
+    {
+        uint basis = 2166136261;
+        if (str is not null)
+        {
+            for (int i = 0; i < str.Length; i++)
+            {
+                uint value = (uint)(str[i] ^ basis);
+                basis = value * 16777619;
+            }
+        }
+        return basis;
+    }
+}

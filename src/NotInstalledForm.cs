@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace App.Core;
+
+public partial class NotInstalledForm
+{
+    private void ButtonClose_Click(object sender, EventArgs e)
+    {
+        Close();
+        base.Dispose();
+    }
+
+    private void LinkLabelMicrosoftEdge_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        System.Diagnostics.Process.Start("https://www.microsoftedgeinsider.com/ja-jp/download");
+    }
+}
