@@ -1,0 +1,5 @@
+namespace App.Core;
+
+public class Source
+{
+}
