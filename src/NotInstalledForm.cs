@@ -13,6 +13,6 @@ public partial class NotInstalledForm
 
     private void LinkLabelMicrosoftEdge_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        System.Diagnostics.Process.Start("https://www.microsoftedgeinsider.com/ja-jp/download");
+        System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("https://www.microsoftedgeinsider.com/ja-jp/download") { UseShellExecute = true });
     }
 }
