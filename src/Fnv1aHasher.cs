@@ -6,15 +6,14 @@ internal sealed class Fnv1aHasher
 {
     internal static uint ComputeHash(string str)
     {
-        uint basis = 2166136261;
+        uint hash = 2166136261;
         if (str is not null)
         {
             for (int i = 0; i < str.Length; i++)
             {
-                uint value = (uint)(str[i] ^ basis);
-                basis = value * 16777619;
+                hash = (hash ^ str[i]) * 16777619;
             }
         }
-        return basis;
+        return hash;
     }
 }
