@@ -128,16 +128,16 @@ public partial class NotInstalledForm : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            global::System.Windows.Forms.LinkLabelLinkClickedEventHandler value0 = LinkLabelMicrosoftEdge_LinkClicked;
+            global::System.Windows.Forms.LinkLabelLinkClickedEventHandler handler = LinkLabelMicrosoftEdge_LinkClicked;
             if (_LinkLabelMicrosoftEdge is object)
             {
-                _LinkLabelMicrosoftEdge.LinkClicked -= value0;
+                _LinkLabelMicrosoftEdge.LinkClicked -= handler;
             }
 
             _LinkLabelMicrosoftEdge = value;
             if (_LinkLabelMicrosoftEdge is object)
             {
-                _LinkLabelMicrosoftEdge.LinkClicked += value0;
+                _LinkLabelMicrosoftEdge.LinkClicked += handler;
             }
         }
     }
@@ -172,16 +172,16 @@ public partial class NotInstalledForm : global::System.Windows.Forms.Form
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            global::System.EventHandler value0 = ButtonClose_Click;
+            global::System.EventHandler handler = ButtonClose_Click;
             if (_ButtonClose is object)
             {
-                _ButtonClose.Click -= value0;
+                _ButtonClose.Click -= handler;
             }
 
             _ButtonClose = value;
             if (_ButtonClose is object)
             {
-                _ButtonClose.Click += value0;
+                _ButtonClose.Click += handler;
             }
         }
     }
